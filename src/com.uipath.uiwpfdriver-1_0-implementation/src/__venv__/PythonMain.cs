@@ -19,6 +19,6 @@ public class PythonMain {
     Environment.CurrentDirectory = prevDirectory;
 
     // Have IronPython load and launch our Python program
-    return PythonOps.InitializeModuleEx(Assembly.LoadFile(dllPath), "__main__", (string[])null, false);
+    return PythonOps.InitializeModuleEx(Assembly.LoadFile(dllPath), "__main__", null, false);
   }
 }
